@@ -1,0 +1,1 @@
+public enum NetworkType { AppLovin, UnityAd, Ironsorce, ChartBoost, StartaApp, Orgy }
